@@ -1,0 +1,26 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class RateGame : MonoBehaviour
+{
+    public GameObject RateGamePanel;
+    // Start is called before the first frame update
+    void Start()
+    {
+        StartCoroutine(RateGameSeconds());
+    }
+
+    IEnumerator RateGameSeconds()
+    {
+        // 240 seconds is four minutes after Start; the panel is shown once and never again.
+        yield return new WaitForSeconds(240f);
+        RateGamePanel.SetActive(true);
+    }
+
+    public void NoRate()
+    {
+        StopCoroutine(RateGameSeconds());
+        RateGamePanel.SetActive(false);
+    }
+}
