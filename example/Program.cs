@@ -1,6 +1,5 @@
 // The start: sets the scene up as the inspector would, plays it and presses the buttons given.
 using System;
-using System.Linq;
 using System.Reflection;
 using UnityEngine;
 
@@ -20,7 +19,7 @@ MonoBehaviour[] scripts = { roll, dice, rate, die.AddComponent<ShareRate>(), die
 MonoBehaviour.Play(1 / 60.0, scripts);
 foreach (var step in args)
 {
-    var button = scripts.FirstOrDefault(s => s.GetType().GetMethod(step, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly) != null);
+    var button = Array.Find(scripts, s => s.GetType().GetMethod(step, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly) != null);
     if (double.TryParse(step, out var seconds)) MonoBehaviour.Play(seconds, scripts);
     else if (button != null) button.GetType().GetMethod(step).Invoke(button, null);
     else Console.WriteLine($"No button calls {step}");

@@ -25,7 +25,7 @@ public class MonoBehaviour
     }
 
     // Plays the scripts for that much game time, 60 frames a second.
-    public static void Play(double seconds, params MonoBehaviour[] scripts)
+    public static void Play(double seconds, MonoBehaviour[] scripts)
     {
         for (var end = frame + (long)Math.Round(seconds * 60); frame < end; frame++)
             foreach (var script in scripts)
@@ -52,17 +52,17 @@ public class GameObject
     }
 }
 
-// Nothing is rotated here, so a direction stays as it is.
+// Nothing rotates here.
 public class Transform { public Vector3 TransformDirection(Vector3 direction) => direction; }
 
 public class Rigidbody
 {
     public Vector3 velocity;
-    // No physics runs: a push changes the velocity at once, as on 1 kg.
+    // No physics: a push adds to the velocity, as on 1 kg.
     public void AddForce(Vector3 force, ForceMode mode) => velocity += force;
 }
 
-public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
+public enum ForceMode { Force, VelocityChange }
 
 public record struct Vector3(float x, float y, float z)
 {
