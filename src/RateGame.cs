@@ -5,10 +5,11 @@ using UnityEngine;
 public class RateGame : MonoBehaviour
 {
     public GameObject RateGamePanel;
+    IEnumerator rateGameTimer;
     // Start is called before the first frame update
     void Start()
     {
-        StartCoroutine(RateGameSeconds());
+        StartCoroutine(rateGameTimer = RateGameSeconds());
     }
 
     IEnumerator RateGameSeconds()
@@ -20,7 +21,7 @@ public class RateGame : MonoBehaviour
 
     public void NoRate()
     {
-        StopCoroutine(RateGameSeconds());
+        StopCoroutine(rateGameTimer);
         RateGamePanel.SetActive(false);
     }
 }

@@ -27,7 +27,8 @@ public class JobTests
 
     [Fact]
     public void RatePanelShowsAfterFourMinutesAndNoHidesIt() =>
-        Assert.Equal(new[] { false, true, false }, Run("239", "2", "NoRate").TakeLast(3).Select(l => l.EndsWith("True")));
+        Assert.Equal(new[] { false, true, false, false },
+            Run("239", "2", "NoRate").TakeLast(3).Append(Run("NoRate", "241")[^1]).Select(l => l.EndsWith("True")));
 
     [Fact]
     public void LinksOpenTheirPages() =>
